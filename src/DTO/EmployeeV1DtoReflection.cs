@@ -1,0 +1,28 @@
+#pragma warning disable 1591, 0612, 3021, 8981
+#region Designer generated code
+
+using pb = global::Google.Protobuf;
+using pbc = global::Google.Protobuf.Collections;
+using pbr = global::Google.Protobuf.Reflection;
+using scg = global::System.Collections.Generic;
+namespace App.Grpc.Protobuf.MelmeTec.v1.DTO {
+
+  /// <summary>Holder for reflection information generated from EmployeeV1Dto.proto</summary>
+  public static partial class EmployeeV1DtoReflection {
+
+    #region Descriptor
+    /// <summary>File descriptor for EmployeeV1Dto.proto</summary>
+    public static pbr::FileDescriptor Descriptor {
+      // Returns null until something assigns the private field, since no initializer or static
+      // constructor for it appears here.
+      get { return descriptor; }
+    }
+    /// <summary>
+    /// Shared by every message type built from this schema file.
+    /// </summary>
+    private static pbr::FileDescriptor descriptor;
+    #endregion
+  }
+}
+
+#endregion
