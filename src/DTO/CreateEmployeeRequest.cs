@@ -788,7 +788,7 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO {
     /// The default is the zero enum value, which is never written to the wire and never overwrites
     /// during a merge.
     /// </summary>
-    private global::App.Grpc.Protobuf.MelmeTec.v1.DTO.EmployeeStatusEnumV0120 employeeStatus_ = global::App.Grpc.Protobuf.MelmeTec.v1.DTO.EmployeeStatusEnumV0120.EStatus0120Unspecified;
+    private global::App.Grpc.Protobuf.MelmeTec.v1.DTO.EmployeeStatusEnumV0120 employeeStatus_ = global::App.Grpc.Protobuf.MelmeTec.v1.DTO.EmployeeStatusEnumV0120.Active;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::App.Grpc.Protobuf.MelmeTec.v1.DTO.EmployeeStatusEnumV0120 EmployeeStatus {
       get { return employeeStatus_; }
@@ -848,10 +848,10 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO {
     /// <summary>Field number for the "PaymentMethod" field.</summary>
     public const int PaymentMethodFieldNumber = 60;
     /// <summary>
-    /// Same as for EmployeeStatus: the zero value NaUnspecified is treated as unset for writing,
+    /// Same as for EmployeeStatus: the zero value Cash is treated as unset for writing,
     /// hashing and merging.
     /// </summary>
-    private global::App.Grpc.Protobuf.MelmeTec.v1.DTO.EmployeePaymentMethodEnumV0120 paymentMethod_ = global::App.Grpc.Protobuf.MelmeTec.v1.DTO.EmployeePaymentMethodEnumV0120.NaUnspecified;
+    private global::App.Grpc.Protobuf.MelmeTec.v1.DTO.EmployeePaymentMethodEnumV0120 paymentMethod_ = global::App.Grpc.Protobuf.MelmeTec.v1.DTO.EmployeePaymentMethodEnumV0120.Cash;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::App.Grpc.Protobuf.MelmeTec.v1.DTO.EmployeePaymentMethodEnumV0120 PaymentMethod {
       get { return paymentMethod_; }
@@ -1040,12 +1040,12 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO {
       if (extensionNumber_ != null) hash ^= ExtensionNumber.GetHashCode();
       if (companyId_ != null) hash ^= CompanyId.GetHashCode();
       if (divisionId_ != null) hash ^= DivisionId.GetHashCode();
-      if (EmployeeStatus != global::App.Grpc.Protobuf.MelmeTec.v1.DTO.EmployeeStatusEnumV0120.EStatus0120Unspecified) hash ^= EmployeeStatus.GetHashCode();
+      if (EmployeeStatus != global::App.Grpc.Protobuf.MelmeTec.v1.DTO.EmployeeStatusEnumV0120.Active) hash ^= EmployeeStatus.GetHashCode();
       if (loginUsername_ != null) hash ^= LoginUsername.GetHashCode();
       if (userRole_ != null) hash ^= UserRole.GetHashCode();
       if (gOSIJoiningDate_ != null) hash ^= GOSIJoiningDate.GetHashCode();
       if (nameOnPassport_ != null) hash ^= NameOnPassport.GetHashCode();
-      if (PaymentMethod != global::App.Grpc.Protobuf.MelmeTec.v1.DTO.EmployeePaymentMethodEnumV0120.NaUnspecified) hash ^= PaymentMethod.GetHashCode();
+      if (PaymentMethod != global::App.Grpc.Protobuf.MelmeTec.v1.DTO.EmployeePaymentMethodEnumV0120.Cash) hash ^= PaymentMethod.GetHashCode();
       if (shortNationalAddress_ != null) hash ^= ShortNationalAddress.GetHashCode();
       if (ejarContractNumber_ != null) hash ^= EjarContractNumber.GetHashCode();
       // Unknown fields are hashed because they take part in equality.
@@ -1256,9 +1256,9 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO {
       if (divisionId_ != null) {
         _single_divisionId_codec.WriteTagAndValue(ref output, DivisionId);
       }
-      // Unspecified is the zero value and is never written. Any other value, including an unnamed
+      // Active is the zero value and is never written. Any other value, including an unnamed
       // one, is written.
-      if (EmployeeStatus != global::App.Grpc.Protobuf.MelmeTec.v1.DTO.EmployeeStatusEnumV0120.EStatus0120Unspecified) {
+      if (EmployeeStatus != global::App.Grpc.Protobuf.MelmeTec.v1.DTO.EmployeeStatusEnumV0120.Active) {
         // Field 55 varint tag 440, encoded as 184, 3.
         output.WriteRawTag(184, 3);
         output.WriteEnum((int) EmployeeStatus);
@@ -1275,7 +1275,7 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO {
       if (nameOnPassport_ != null) {
         _single_nameOnPassport_codec.WriteTagAndValue(ref output, NameOnPassport);
       }
-      if (PaymentMethod != global::App.Grpc.Protobuf.MelmeTec.v1.DTO.EmployeePaymentMethodEnumV0120.NaUnspecified) {
+      if (PaymentMethod != global::App.Grpc.Protobuf.MelmeTec.v1.DTO.EmployeePaymentMethodEnumV0120.Cash) {
         // Field 60 varint tag 480, encoded as 224, 3.
         output.WriteRawTag(224, 3);
         output.WriteEnum((int) PaymentMethod);
@@ -1463,7 +1463,7 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO {
       if (divisionId_ != null) {
         size += _single_divisionId_codec.CalculateSizeWithTag(DivisionId);
       }
-      if (EmployeeStatus != global::App.Grpc.Protobuf.MelmeTec.v1.DTO.EmployeeStatusEnumV0120.EStatus0120Unspecified) {
+      if (EmployeeStatus != global::App.Grpc.Protobuf.MelmeTec.v1.DTO.EmployeeStatusEnumV0120.Active) {
         // Enum values are sized as int32 varints, so a negative value costs ten bytes.
         size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) EmployeeStatus);
       }
@@ -1479,7 +1479,7 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO {
       if (nameOnPassport_ != null) {
         size += _single_nameOnPassport_codec.CalculateSizeWithTag(NameOnPassport);
       }
-      if (PaymentMethod != global::App.Grpc.Protobuf.MelmeTec.v1.DTO.EmployeePaymentMethodEnumV0120.NaUnspecified) {
+      if (PaymentMethod != global::App.Grpc.Protobuf.MelmeTec.v1.DTO.EmployeePaymentMethodEnumV0120.Cash) {
         size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) PaymentMethod);
       }
       if (shortNationalAddress_ != null) {
@@ -1764,8 +1764,8 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO {
           DivisionId = other.DivisionId;
         }
       }
-      // Unspecified in the source means unset and never overwrites a status here.
-      if (other.EmployeeStatus != global::App.Grpc.Protobuf.MelmeTec.v1.DTO.EmployeeStatusEnumV0120.EStatus0120Unspecified) {
+      // Active in the source means unset and never overwrites a status here.
+      if (other.EmployeeStatus != global::App.Grpc.Protobuf.MelmeTec.v1.DTO.EmployeeStatusEnumV0120.Active) {
         EmployeeStatus = other.EmployeeStatus;
       }
       if (other.loginUsername_ != null) {
@@ -1788,8 +1788,8 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO {
           NameOnPassport = other.NameOnPassport;
         }
       }
-      // Unspecified in the source leaves this payment method untouched.
-      if (other.PaymentMethod != global::App.Grpc.Protobuf.MelmeTec.v1.DTO.EmployeePaymentMethodEnumV0120.NaUnspecified) {
+      // Cash in the source leaves this payment method untouched.
+      if (other.PaymentMethod != global::App.Grpc.Protobuf.MelmeTec.v1.DTO.EmployeePaymentMethodEnumV0120.Cash) {
         PaymentMethod = other.PaymentMethod;
       }
       if (other.shortNationalAddress_ != null) {
@@ -2203,7 +2203,7 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO {
           case 440: {
             // The raw number is cast to the enum without a range check. A value this build does
             // not name is kept as its integer and is written back out unchanged, because
-            // InternalWriteTo writes any value other than Unspecified.
+            // InternalWriteTo writes any value other than Active.
             EmployeeStatus = (global::App.Grpc.Protobuf.MelmeTec.v1.DTO.EmployeeStatusEnumV0120) input.ReadEnum();
             break;
           }

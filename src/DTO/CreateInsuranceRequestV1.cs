@@ -131,9 +131,9 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO {
     /// <summary>Field number for the "type" field.</summary>
     public const int TypeFieldNumber = 7;
     /// <summary>
-    /// BASIC is the proto3 default. It is never written, and a merge cannot reset Type back to it.
+    /// Employee is the proto3 default. It is never written, and a merge cannot reset Type back to it.
     /// </summary>
-    private global::App.Grpc.Protobuf.MelmeTec.v1.DTO.TypeEnum type_ = global::App.Grpc.Protobuf.MelmeTec.v1.DTO.TypeEnum.BASIC;
+    private global::App.Grpc.Protobuf.MelmeTec.v1.DTO.TypeEnum type_ = global::App.Grpc.Protobuf.MelmeTec.v1.DTO.TypeEnum.Employee;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public global::App.Grpc.Protobuf.MelmeTec.v1.DTO.TypeEnum Type {
       get { return type_; }
@@ -188,7 +188,7 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO {
       if (jobTitleId_ != null) hash ^= JobTitleId.GetHashCode();
       if (gradeTo_ != null) hash ^= GradeTo.GetHashCode();
       if (gradeFrom_ != null) hash ^= GradeFrom.GetHashCode();
-      if (Type != global::App.Grpc.Protobuf.MelmeTec.v1.DTO.TypeEnum.BASIC) hash ^= Type.GetHashCode();
+      if (Type != global::App.Grpc.Protobuf.MelmeTec.v1.DTO.TypeEnum.Employee) hash ^= Type.GetHashCode();
       hash ^= CustomFields.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
@@ -233,7 +233,7 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO {
       if (gradeFrom_ != null) {
         _single_gradeFrom_codec.WriteTagAndValue(ref output, GradeFrom);
       }
-      if (Type != global::App.Grpc.Protobuf.MelmeTec.v1.DTO.TypeEnum.BASIC) {
+      if (Type != global::App.Grpc.Protobuf.MelmeTec.v1.DTO.TypeEnum.Employee) {
         // Tag 56 is field 7 as a varint (7 << 3 | 0). The enum is written as its int value, so
         // values outside the declared set still round-trip.
         output.WriteRawTag(56);
@@ -268,7 +268,7 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO {
       if (gradeFrom_ != null) {
         size += _single_gradeFrom_codec.CalculateSizeWithTag(GradeFrom);
       }
-      if (Type != global::App.Grpc.Protobuf.MelmeTec.v1.DTO.TypeEnum.BASIC) {
+      if (Type != global::App.Grpc.Protobuf.MelmeTec.v1.DTO.TypeEnum.Employee) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Type);
       }
       size += customFields_.CalculateSize(_map_customFields_codec);
@@ -319,7 +319,7 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO {
           GradeFrom = other.GradeFrom;
         }
       }
-      if (other.Type != global::App.Grpc.Protobuf.MelmeTec.v1.DTO.TypeEnum.BASIC) {
+      if (other.Type != global::App.Grpc.Protobuf.MelmeTec.v1.DTO.TypeEnum.Employee) {
         Type = other.Type;
       }
       // Keys from the other map overwrite matching keys here. Keys that exist only here are kept.

@@ -97,7 +97,7 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO {
     /// The default 0 is left off the wire, so an employee with status 0 looks the same as one with
     /// no status.
     /// </summary>
-    private global::App.Grpc.Protobuf.MelmeTec.v1.Enums.EmployeeStatusEnumV0120 employeeStatus_ = 0;
+    private global::App.Grpc.Protobuf.MelmeTec.v1.DTO.EmployeeStatusEnumV0120 employeeStatus_ = 0;
 
     /// <summary>Field number for the "user_id" field.</summary>
     public const int UserIdFieldNumber = 11;
@@ -255,7 +255,7 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO {
     }
 
     /// <summary>Gets or sets the employee status.</summary>
-    public global::App.Grpc.Protobuf.MelmeTec.v1.Enums.EmployeeStatusEnumV0120 EmployeeStatus {
+    public global::App.Grpc.Protobuf.MelmeTec.v1.DTO.EmployeeStatusEnumV0120 EmployeeStatus {
       get { return employeeStatus_; }
       set {
         employeeStatus_ = value;
@@ -735,7 +735,7 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO {
           case 80: {
             // The cast has no range check, so a number not defined in the enum is kept as that
             // number.
-            EmployeeStatus = (global::App.Grpc.Protobuf.MelmeTec.v1.Enums.EmployeeStatusEnumV0120) input.ReadEnum();
+            EmployeeStatus = (global::App.Grpc.Protobuf.MelmeTec.v1.DTO.EmployeeStatusEnumV0120) input.ReadEnum();
             break;
           }
           case 90: {

@@ -13,8 +13,7 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO {
     #region Descriptor
     /// <summary>File descriptor for EmployeeV1Dto.proto</summary>
     public static pbr::FileDescriptor Descriptor {
-      // Returns null until something assigns the private field, since no initializer or static
-      // constructor for it appears here.
+      // The static constructor in the other part of this class assigns the private field.
       get { return descriptor; }
     }
     /// <summary>

@@ -180,10 +180,10 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO {
     /// <summary>Field number for the "type" field.</summary>
     public const int TypeFieldNumber = 8;
     /// <summary>
-    /// BusinessTripPirRequest is the default and is never written, so a reader cannot tell it apart
+    /// Employee is the default and is never written, so a reader cannot tell it apart
     /// from an unset type.
     /// </summary>
-    private global::App.Grpc.Protobuf.MelmeTec.v1.DTO.TypeEnum type_ = global::App.Grpc.Protobuf.MelmeTec.v1.DTO.TypeEnum.BusinessTripPirRequest;
+    private global::App.Grpc.Protobuf.MelmeTec.v1.DTO.TypeEnum type_ = global::App.Grpc.Protobuf.MelmeTec.v1.DTO.TypeEnum.Employee;
     /// <summary>
     /// پرداخت مسئولیت و محل ماموریت
     /// </summary>
@@ -253,7 +253,7 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO {
       if (jobTitleId_ != null) hash ^= JobTitleId.GetHashCode();
       if (gradeTo_ != null) hash ^= GradeTo.GetHashCode();
       if (gradeFrom_ != null) hash ^= GradeFrom.GetHashCode();
-      if (Type != global::App.Grpc.Protobuf.MelmeTec.v1.DTO.TypeEnum.BusinessTripPirRequest) hash ^= Type.GetHashCode();
+      if (Type != global::App.Grpc.Protobuf.MelmeTec.v1.DTO.TypeEnum.Employee) hash ^= Type.GetHashCode();
       hash ^= CustomFields.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
@@ -295,7 +295,7 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO {
       if (gradeFrom_ != null) {
         _single_gradeFrom_codec.WriteTagAndValue(ref output, GradeFrom);
       }
-      if (Type != global::App.Grpc.Protobuf.MelmeTec.v1.DTO.TypeEnum.BusinessTripPirRequest) {
+      if (Type != global::App.Grpc.Protobuf.MelmeTec.v1.DTO.TypeEnum.Employee) {
         output.WriteRawTag(64);
         output.WriteEnum((int) Type);
       }
@@ -329,7 +329,7 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO {
       if (gradeFrom_ != null) {
         size += _single_gradeFrom_codec.CalculateSizeWithTag(GradeFrom);
       }
-      if (Type != global::App.Grpc.Protobuf.MelmeTec.v1.DTO.TypeEnum.BusinessTripPirRequest) {
+      if (Type != global::App.Grpc.Protobuf.MelmeTec.v1.DTO.TypeEnum.Employee) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Type);
       }
       size += customFields_.CalculateSize(_map_customFields_codec);
@@ -383,7 +383,7 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO {
         }
       }
       // A default Type in other looks unset, so it never resets a non-default Type here.
-      if (other.Type != global::App.Grpc.Protobuf.MelmeTec.v1.DTO.TypeEnum.BusinessTripPirRequest) {
+      if (other.Type != global::App.Grpc.Protobuf.MelmeTec.v1.DTO.TypeEnum.Employee) {
         Type = other.Type;
       }
       // Entries in other overwrite entries here that have the same key.
