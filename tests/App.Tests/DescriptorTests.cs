@@ -35,7 +35,7 @@ public class DescriptorTests
         foreach (var holder in holders)
         {
             FileDescriptor file;
-            try { file = (FileDescriptor)holder.GetProperty("Descriptor")!.GetValue(null)!; }
+            try { file = (FileDescriptor)holder.GetProperty("Descriptor").GetValue(null); }
             catch (TargetInvocationException) { failed.Add(holder.Name); continue; }
             foreach (var message in file.MessageTypes)
             {

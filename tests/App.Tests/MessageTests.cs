@@ -21,12 +21,12 @@ public class MessageTests
             var message = Filled(type, 0);
             var bytes = message.ToByteArray();
             Assert.Equal(bytes.Length, message.CalculateSize());
-            var parser = (MessageParser)type.GetProperty("Parser")!.GetValue(null)!;
+            var parser = (MessageParser)type.GetProperty("Parser").GetValue(null);
             var parsed = parser.ParseFrom(bytes);
             Assert.True(message.Equals(parsed), $"{type.Name} parses back unequal");
-            Assert.True(message.Equals(type.GetMethod("Clone", System.Type.EmptyTypes)!.Invoke(message, null)), $"{type.Name} clones unequal");
-            var merged = (IMessage)Activator.CreateInstance(type)!;
-            type.GetMethod("MergeFrom", new[] { type })!.Invoke(merged, new object[] { message });
+            Assert.True(message.Equals(type.GetMethod("Clone", System.Type.EmptyTypes).Invoke(message, null)), $"{type.Name} clones unequal");
+            var merged = (IMessage)Activator.CreateInstance(type);
+            type.GetMethod("MergeFrom", new[] { type }).Invoke(merged, new object[] { message });
             Assert.True(message.Equals(merged), $"{type.Name} merges unequal");
 
             if (!DescriptorBuilds(message)) continue;
@@ -46,7 +46,7 @@ public class MessageTests
     // messages (to a depth of three), and one element in each repeated and map field.
     static IMessage Filled(System.Type type, int depth)
     {
-        var message = (IMessage)Activator.CreateInstance(type)!;
+        var message = (IMessage)Activator.CreateInstance(type);
         if (message is Timestamp timestamp)
         {
             timestamp.Seconds = 1_700_000_000;
@@ -59,8 +59,8 @@ public class MessageTests
             var propertyType = property.PropertyType;
             var generic = propertyType.IsGenericType ? propertyType.GetGenericTypeDefinition() : null;
             var args = propertyType.IsGenericType ? propertyType.GetGenericArguments() : System.Type.EmptyTypes;
-            if (generic == typeof(RepeatedField<>)) ((IList)property.GetValue(message)!).Add(Value(args[0], depth));
-            else if (generic == typeof(MapField<,>)) ((IDictionary)property.GetValue(message)!).Add(Value(args[0], depth), Value(args[1], depth));
+            if (generic == typeof(RepeatedField<>)) ((IList)property.GetValue(message)).Add(Value(args[0], depth));
+            else if (generic == typeof(MapField<,>)) ((IDictionary)property.GetValue(message)).Add(Value(args[0], depth), Value(args[1], depth));
             else if (property.GetSetMethod() != null) property.SetValue(message, Value(propertyType, depth));
         }
         return message;
