@@ -8,12 +8,6 @@ namespace EllaTix.Common.ProtosExtend.CustomExtension
 {
     public static class WithValidationExceptionHandlerExtension
     {
-        /// <summary>Trailer that names the field that failed validation.</summary>
-        public const string FieldTrailer = "validation-field";
-
-        /// <summary>Trailer that gives the kind of check the field failed.</summary>
-        public const string TypeTrailer = "validation-type";
-
         /// <summary>
         /// Attaches the field's name and the kind of failure to the call as response trailers, and
         /// returns the exception to throw: an RpcException with StatusCode.InvalidArgument that
@@ -21,8 +15,8 @@ namespace EllaTix.Common.ProtosExtend.CustomExtension
         /// </summary>
         public static RpcException WithValidationExceptionHandler(this Exception exception, ValidationExceptionType type, string field, ServerCallContext context)
         {
-            context.ResponseTrailers.Add(FieldTrailer, field);
-            context.ResponseTrailers.Add(TypeTrailer, type.ToString());
+            context.ResponseTrailers.Add("validation-field", field);
+            context.ResponseTrailers.Add("validation-type", type.ToString());
             return new RpcException(new Status(StatusCode.InvalidArgument, exception.Message));
         }
     }

@@ -6,9 +6,9 @@ namespace App.Tests;
 
 public class DescriptorTests
 {
-    // These import a DTO schema file that the code holds only under the C# code's name (protos/),
-    // not under the name their embedded descriptor gives it, or they import one of those that can't
-    // build (EmployeeV1DtoReflection, DepartmentDetailV1DtoReflection).
+    // These name types of a DTO schema file that only protos/ holds, under another package than the
+    // C# code's api.melmetec.v1.dto, or import one of those that can't build (EmployeeV1DtoReflection,
+    // DepartmentDetailV1DtoReflection).
     static readonly string[] CannotBuild =
     {
         "ApprovalmatrixV1Reflection", "BenefitV1Reflection", "BusinessunitV1Reflection", "CompanyV1Reflection",

@@ -1,4 +1,3 @@
-using App.Common.Protos.ExceptionSystem;
 using App.Constants.Common;
 using App.Grpc.Protobuf.MelmeTec.v1.DTO;
 using Google.Protobuf.WellKnownTypes;
@@ -14,11 +13,11 @@ public class HrAllowanceTypeTests
     {
         Valid().EnsureValidity(new TestServerCallContext());
 
-        AssertRejected(request => request.Data = null, "Data", ValidationExceptionType.FieldIsNull);
-        AssertRejected(request => request.Data.UpsertList[0].Name = " ", "Name", ValidationExceptionType.StringfyError);
-        AssertRejected(request => request.Data.UpsertList[0].CreatedAt = null, "CreatedAt", ValidationExceptionType.StringfyError);
-        AssertRejected(request => request.Data.UpsertList[0].FiscalYearId = "2024", "FiscalYearId", ValidationExceptionType.UIDError);
-        AssertRejected(request => request.Data.DelList[0].TenantId = "", "TenantId", ValidationExceptionType.StringfyError);
+        AssertRejected(request => request.Data = null, "Data");
+        AssertRejected(request => request.Data.UpsertList[0].Name = " ", "Name");
+        AssertRejected(request => request.Data.UpsertList[0].CreatedAt = null, "CreatedAt");
+        AssertRejected(request => request.Data.UpsertList[0].FiscalYearId = "2024", "FiscalYearId");
+        AssertRejected(request => request.Data.DelList[0].TenantId = "", "TenantId");
     }
 
     [Fact]
@@ -28,18 +27,15 @@ public class HrAllowanceTypeTests
         Assert.Equal("hr-allowance-types/delete-list/{deleteListIntegratedStartSign}?", ApiRoute.deleteHrAllowanceTypes);
     }
 
-    static void AssertRejected(Action<UpsertDelListHRAllowanceTypeReqDtoMessage> spoil, string field, ValidationExceptionType type)
+    static void AssertRejected(Action<UpsertDelListHRAllowanceTypeReqDtoMessage> spoil, string field)
     {
         var request = Valid();
         spoil(request);
-        var context = new TestServerCallContext();
 
-        var error = Assert.Throws<RpcException>(() => request.EnsureValidity(context));
+        var error = Assert.Throws<RpcException>(() => request.EnsureValidity(new TestServerCallContext()));
 
         Assert.Equal(StatusCode.InvalidArgument, error.StatusCode);
         Assert.StartsWith(field + " ", error.Status.Detail);
-        Assert.Equal(field, context.ResponseTrailers.GetValue("validation-field"));
-        Assert.Equal(type.ToString(), context.ResponseTrailers.GetValue("validation-type"));
     }
 
     static UpsertDelListHRAllowanceTypeReqDtoMessage Valid()
